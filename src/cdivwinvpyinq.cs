@@ -9,10 +9,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using System.Xml;
-using Ramco.VW.Data;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Database;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 namespace cdivwinv_

@@ -6,7 +6,6 @@ using System.Collections;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
-using Ramco.RF.Extensibility.BV.VW.RT.Web;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace cdivwinv_

@@ -21,7 +21,7 @@ namespace cdivwinv_
     /// be made to the other, or the screen will behave differently depending on which collection
     /// type the host passes.
     /// </summary>
-    public class salevatcalinq:IILBO, IContext, Plf.IIlboCallOut
+    public class salevatcalinq:IILBO, IContext, Plf::IIlboCallOut
     {
         /// <summary>
         /// Returning null means this hook supplies no control for any ID, so lookup is left to the
