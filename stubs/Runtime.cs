@@ -1,6 +1,5 @@
 // Stand-in for the screen runtime's types, which can't be had here: the interfaces that the
 // call-outs implement or take, with only the members that a caller of this project uses.
-using System;
 using System.Collections.Generic;
 using System.Xml;
 

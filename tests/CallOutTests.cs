@@ -91,10 +91,13 @@ namespace cdivwinv_.Tests
         [Fact]
         public void A_name_that_is_no_call_out_class_fails_the_example()
         {
+            TextWriter stderr = Console.Error;
             StringWriter error = new StringWriter();
             Console.SetError(error);
+            int exitCode = Program.Main(new[] { "nosuch" });
+            Console.SetError(stderr);
 
-            Assert.Equal(1, Program.Main(new[] { "nosuch" }));
+            Assert.Equal(1, exitCode);
             Assert.Equal("no call-out class cdivwinv_.nosuch" + Environment.NewLine, error.ToString());
         }
     }
