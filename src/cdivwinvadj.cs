@@ -25,8 +25,7 @@ namespace cdivwinv_
             try
             {
                 // Null means this hook supplies no control for sControlID.
-                IControl returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -83,8 +82,7 @@ namespace cdivwinv_
         {
             try
             {
-                IGlobalVariable returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -614,8 +612,7 @@ namespace cdivwinv_
                 // Every ref parameter in these hooks is passed by reference. Reassigning
                 // sControlID or htContextItems here changes the caller's variable, not just a
                 // local copy.
-                IControl returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -628,8 +625,7 @@ namespace cdivwinv_
             try
             {
 
-                IControl returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -643,8 +639,7 @@ namespace cdivwinv_
             try
             {
 
-                IControl returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -657,8 +652,7 @@ namespace cdivwinv_
             try
             {
 
-                IControl returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -672,8 +666,7 @@ namespace cdivwinv_
             try
             {
 
-                IControl returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -686,8 +679,7 @@ namespace cdivwinv_
             try
             {
 
-                IControl returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -955,8 +947,7 @@ namespace cdivwinv_
             try
             {
 
-                IGlobalVariable returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {
@@ -969,8 +960,7 @@ namespace cdivwinv_
             try
             {
 
-                IGlobalVariable returnValue = null;
-                return returnValue;
+                return null;
             }
             catch (Exception err)
             {

@@ -31,8 +31,7 @@ namespace cdivwinv_
         {
             try
             {
-                IControl ctlControl=null;
-                return ctlControl;
+                return null;
             }
             catch(Exception ex)
             {
@@ -53,8 +52,7 @@ namespace cdivwinv_
         {
             try
             {               
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch(Exception ex)
             {
@@ -102,8 +100,7 @@ namespace cdivwinv_
         {
             try
             {
-                IGlobalVariable IVariable = null;
-                return IVariable;     
+                return null;     
             }
             catch(Exception ex)
             {
@@ -141,8 +138,7 @@ namespace cdivwinv_
         {
             try
             {              
-                long lngGetDataItemInstances = 1;
-                return lngGetDataItemInstances;
+                return 1;
             }
             catch(Exception ex)
             {
@@ -250,8 +246,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sDisplayURL="";
-                return sDisplayURL;
+                return "";
             }
             catch(Exception ex)
             {
@@ -288,8 +283,7 @@ namespace cdivwinv_
             {                
                 // Boxed bool true. A caller that casts the result to any type other than bool will
                 // throw.
-                Object oContextValue = true;
-                return oContextValue;
+                return true;
             }
             catch(Exception ex)
             {
@@ -690,8 +684,7 @@ namespace cdivwinv_
         {
             try
             {
-                IControl ctlControl = null;
-                return ctlControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -704,8 +697,7 @@ namespace cdivwinv_
         {
             try
             {
-                IControl ctlControl = null;
-                return ctlControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -718,8 +710,7 @@ namespace cdivwinv_
         {
             try
             {
-                IControl ctlControl = null;
-                return ctlControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -732,8 +723,7 @@ namespace cdivwinv_
         {
             try
             {
-                IControl ctlControl = null;
-                return ctlControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -750,8 +740,7 @@ namespace cdivwinv_
         {
             try
             {
-                IControl ctlControl = null;
-                return ctlControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -764,8 +753,7 @@ namespace cdivwinv_
         {
             try
             {
-                IControl ctlControl = null;
-                return ctlControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -782,8 +770,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -796,8 +783,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -810,8 +796,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -824,8 +809,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -841,8 +825,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -855,8 +838,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -873,8 +855,7 @@ namespace cdivwinv_
         {
             try
             {
-                long lngGetDataItemInstances = 1;
-                return lngGetDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -887,8 +868,7 @@ namespace cdivwinv_
         {
             try
             {
-                long lngGetDataItemInstances = 1;
-                return lngGetDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -901,8 +881,7 @@ namespace cdivwinv_
         {
             try
             {
-                long lngGetDataItemInstances = 1;
-                return lngGetDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -915,8 +894,7 @@ namespace cdivwinv_
         {
             try
             {
-                long lngGetDataItemInstances = 1;
-                return lngGetDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -933,8 +911,7 @@ namespace cdivwinv_
         {
             try
             {
-                long lngGetDataItemInstances = 1; 
-                return lngGetDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -947,8 +924,7 @@ namespace cdivwinv_
         {
             try
             {
-                long lngGetDataItemInstances = 1; 
-                return lngGetDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1046,8 +1022,7 @@ namespace cdivwinv_
         {
             try
             {
-                IGlobalVariable IVariable = null;
-                return IVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1060,8 +1035,7 @@ namespace cdivwinv_
         {
             try
             {
-                IGlobalVariable IVariable = null;
-                return IVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1701,8 +1675,7 @@ namespace cdivwinv_
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
 
             }
             catch (Exception ex)
@@ -1716,8 +1689,7 @@ namespace cdivwinv_
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
 
             }
             catch (Exception ex)
@@ -1731,8 +1703,7 @@ namespace cdivwinv_
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
 
             }
             catch (Exception ex)
@@ -1746,8 +1717,7 @@ namespace cdivwinv_
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1763,8 +1733,7 @@ namespace cdivwinv_
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1777,8 +1746,7 @@ namespace cdivwinv_
         {
             try
             {
-                Object oContextValue = null;
-                return oContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1996,8 +1964,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sDisplayURL="";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2010,8 +1977,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2027,8 +1993,7 @@ namespace cdivwinv_
         {
             try
             {
-                String sDisplayURL="";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex1)
             {

@@ -22,8 +22,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IControl objControl = null;
-		return objControl;
+		return null;
 		}
 		catch (Exception e)
 		{
@@ -43,8 +42,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 		{
 		// An empty string is the default value for any data item. A caller cannot tell "not
 		// provided" from a real empty value.
-		string sReturnVal = "";
-		return sReturnVal;
+		return "";
 		}
 		catch (Exception e)
 		{
@@ -83,8 +81,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IGlobalVariable oGlobVariable = null;
-		return oGlobVariable;
+		return null;
 		}
 		catch (Exception ex)
 		{
@@ -114,8 +111,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 		{
 		// One instance is reported by default, so callers iterating instances see exactly one row,
 		// not zero.
-		long nReturn = 1;
-		return nReturn;
+		return 1;
 		}
 		catch (Exception e)
 		{
@@ -622,8 +618,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IControl objControl = null;
-		return objControl;
+		return null;
 		}
 		catch (Exception e)
 		{
@@ -637,8 +632,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IControl objControl = null;
-		return objControl;
+		return null;
 		}
 		catch (Exception e)
 		{
@@ -652,8 +646,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IControl objControl = null;
-		return objControl;
+		return null;
 		}
 		catch (Exception e)
 		{
@@ -667,8 +660,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IControl objControl = null;
-		return objControl;
+		return null;
 		}
 		catch (Exception e)
 		{
@@ -682,8 +674,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IControl objControl = null;
-		return objControl;
+		return null;
 		}
 		catch (Exception e)
 		{
@@ -697,8 +688,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IControl objControl = null;
-		return objControl;
+		return null;
 		}
 		catch (Exception e)
 		{
@@ -716,8 +706,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		string sReturnVal = "";
-		return sReturnVal;
+		return "";
 		}
 		catch (Exception e)
 		{
@@ -731,8 +720,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		string sReturnVal = "";
-		return sReturnVal;
+		return "";
 		}
 		catch (Exception e)
 		{
@@ -746,8 +734,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		string sReturnVal = "";
-		return sReturnVal;
+		return "";
 		}
 		catch (Exception e)
 		{
@@ -761,8 +748,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		string sReturnVal = "";
-		return sReturnVal;
+		return "";
 		}
 		catch (Exception e)
 		{
@@ -776,8 +762,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		string sReturnVal = "";
-		return sReturnVal;
+		return "";
 		}
 		catch (Exception e)
 		{
@@ -791,8 +776,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		string sReturnVal = "";
-		return sReturnVal;
+		return "";
 		}
 		catch (Exception e)
 		{
@@ -810,8 +794,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		long nReturn = 1;
-		return nReturn;
+		return 1;
 		}
 		catch (Exception e)
 		{
@@ -825,8 +808,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		long nReturn = 1;
-		return nReturn;
+		return 1;
 		}
 		catch (Exception e)
 		{
@@ -840,8 +822,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		long nReturn = 1;
-		return nReturn;
+		return 1;
 		}
 		catch (Exception e)
 		{
@@ -855,8 +836,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		long nReturn = 1;
-		return nReturn;
+		return 1;
 		}
 		catch (Exception e)
 		{
@@ -870,8 +850,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		long nReturn = 1;
-		return nReturn;
+		return 1;
 		}
 		catch (Exception e)
 		{
@@ -885,8 +864,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		long nReturn = 1;
-		return nReturn;
+		return 1;
 		}
 		catch (Exception e)
 		{
@@ -982,8 +960,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IGlobalVariable oGlobVariable = null;
-		return oGlobVariable;
+		return null;
 		}
 		catch (Exception ex)
 		{
@@ -997,8 +974,7 @@ public class salevatpstinq : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-		IGlobalVariable oGlobVariable = null;
-		return oGlobVariable;
+		return null;
 		}
 		catch (Exception ex)
 		{
